@@ -10,67 +10,62 @@ namespace StdBE800 {
     public class StdBEDefParametroClass : _StdBEDefParametro, StdBEDefParametro {
         
         [DispId(1745027077)]
-        public virtual extern string Nome {
-            [DispId(1745027077)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [DispId(1745027077)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_Nome();
+        
+        [DispId(1745027077)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Nome(
+                    [In()]
+                    [MarshalAs(UnmanagedType.BStr)]
+                    [Out()]
+                    ref string p0);
         
         [DispId(1745027076)]
-        public virtual extern StdBE800.EnumTipoCampo Tipo {
-            [DispId(1745027076)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-            [DispId(1745027076)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern StdBE800.EnumTipoCampo get_Tipo();
+        
+        [DispId(1745027076)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Tipo(
+                    [In()]
+                    [Out()]
+                    ref StdBE800.EnumTipoCampo p0);
         
         [DispId(1745027074)]
-        public virtual extern int Dimensao {
-            [DispId(1745027074)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-            [DispId(1745027074)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int get_Dimensao();
+        
+        [DispId(1745027074)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Dimensao(
+                    [In()]
+                    [Out()]
+                    ref int p0);
         
         [DispId(1745027073)]
-        public virtual extern StdBE800.EnumModoParametro Modo {
-            [DispId(1745027073)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-            [DispId(1745027073)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern StdBE800.EnumModoParametro get_Modo();
+        
+        [DispId(1745027073)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Modo(
+                    [In()]
+                    [Out()]
+                    ref StdBE800.EnumModoParametro p0);
         
         [DispId(1745027072)]
-        public virtual extern object Valor {
-            [DispId(1745027072)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.Struct)]
-            get;
-            [DispId(1745027072)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: MarshalAs(UnmanagedType.Struct)]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_Valor();
+        
+        [DispId(1745027072)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Valor(
+                    [In()]
+                    [MarshalAs(UnmanagedType.Struct)]
+                    [Out()]
+                    ref object p0);
     }
 }

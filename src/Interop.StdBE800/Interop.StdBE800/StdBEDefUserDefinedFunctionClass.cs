@@ -10,31 +10,29 @@ namespace StdBE800 {
     public class StdBEDefUserDefinedFunctionClass : _StdBEDefUserDefinedFunction, StdBEDefUserDefinedFunction {
         
         [DispId(1745027073)]
-        public virtual extern string Nome {
-            [DispId(1745027073)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [DispId(1745027073)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_Nome();
+        
+        [DispId(1745027073)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Nome(
+                    [In()]
+                    [MarshalAs(UnmanagedType.BStr)]
+                    [Out()]
+                    ref string p0);
         
         [DispId(1745027072)]
-        public virtual extern string CodigoFonte {
-            [DispId(1745027072)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [DispId(1745027072)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_CodigoFonte();
+        
+        [DispId(1745027072)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_CodigoFonte(
+                    [In()]
+                    [MarshalAs(UnmanagedType.BStr)]
+                    [Out()]
+                    ref string p0);
     }
 }

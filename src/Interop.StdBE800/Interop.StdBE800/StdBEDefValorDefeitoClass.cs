@@ -10,59 +10,55 @@ namespace StdBE800 {
     public class StdBEDefValorDefeitoClass : _StdBEDefValorDefeito, StdBEDefValorDefeito {
         
         [DispId(1745027075)]
-        public virtual extern string NomeTabela {
-            [DispId(1745027075)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [DispId(1745027075)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_NomeTabela();
+        
+        [DispId(1745027075)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_NomeTabela(
+                    [In()]
+                    [MarshalAs(UnmanagedType.BStr)]
+                    [Out()]
+                    ref string p0);
         
         [DispId(1745027074)]
-        public virtual extern string NomeCampo {
-            [DispId(1745027074)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [DispId(1745027074)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_NomeCampo();
+        
+        [DispId(1745027074)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_NomeCampo(
+                    [In()]
+                    [MarshalAs(UnmanagedType.BStr)]
+                    [Out()]
+                    ref string p0);
         
         [DispId(1745027073)]
-        public virtual extern string NomeConstraint {
-            [DispId(1745027073)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [DispId(1745027073)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_NomeConstraint();
+        
+        [DispId(1745027073)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_NomeConstraint(
+                    [In()]
+                    [MarshalAs(UnmanagedType.BStr)]
+                    [Out()]
+                    ref string p0);
         
         [DispId(1745027072)]
-        public virtual extern string Valor {
-            [DispId(1745027072)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.BStr)]
-            get;
-            [DispId(1745027072)]
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [param: In()]
-            [param: MarshalAs(UnmanagedType.BStr)]
-            [param: Out()]
-            set;
-        }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_Valor();
+        
+        [DispId(1745027072)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void set_Valor(
+                    [In()]
+                    [MarshalAs(UnmanagedType.BStr)]
+                    [Out()]
+                    ref string p0);
     }
 }
