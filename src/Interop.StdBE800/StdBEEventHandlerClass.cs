@@ -16,5 +16,7 @@ namespace StdBE800 {
         public virtual extern void RaiseEvento(
             [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string strNome, 
             [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref StdBECampos objCampos);
+        
+        public virtual extern event __StdBEEventHandler_EventoEventHandler Evento;
     }
 }

@@ -71,5 +71,7 @@ namespace StdBE800 {
             [In()] [Out()] ref Array FP, 
             [In()] [Out()] ref short Indi, 
             [In()] [Out()] ref short NumElementos);
+        
+        public virtual extern event __StdBEInterpretador_GetValueEventHandler GetValue;
     }
 }
