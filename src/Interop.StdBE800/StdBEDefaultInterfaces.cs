@@ -8,7 +8,7 @@ namespace StdBE800
     #region Automation objects
 
     #region StdBEDefValorDefeito Interface
-    [ComImport(), Guid("EB2B5867-EF70-4250-8B8B-54D7D271713C"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport(), Guid("EB2B5867-EF70-4250-8B8B-54D7D271713C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StdBEDefValorDefeito
     {
         [DispId(0x68030003)]
@@ -58,11 +58,11 @@ namespace StdBE800
     #endregion
 
     #region StdBEDefValoresDefeito Interface
-    [ComImport(), Guid("9BA90D21-A34F-4B4D-9E8C-7F0395AB8B48"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport(), Guid("9BA90D21-A34F-4B4D-9E8C-7F0395AB8B48"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StdBEDefValoresDefeito : System.Collections.IEnumerable
     {
         [DispId(-4)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         new System.Collections.IEnumerator GetEnumerator();
@@ -83,7 +83,7 @@ namespace StdBE800
     #endregion
 
     #region StdBEDefView Interface
-    [ComImport(), Guid("CF8E99BF-6D2E-4CCB-8AC9-C13145020232"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport(), Guid("CF8E99BF-6D2E-4CCB-8AC9-C13145020232"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StdBEDefView
     {
         [DispId(0x68030001)]
@@ -111,7 +111,7 @@ namespace StdBE800
     #endregion
 
     #region StdBEEventHandler Interface
-    [ComImport(), Guid("45ADA44F-C04D-45AA-9763-4E63D4DF8A8B"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport(), Guid("45ADA44F-C04D-45AA-9763-4E63D4DF8A8B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StdBEEventHandler
     {
         [DispId(0x60030000)]
@@ -121,7 +121,7 @@ namespace StdBE800
     #endregion
 
     #region StdBEExecSql Interface
-    [ComImport(), Guid("09DDEC94-562D-4A4D-9318-8259676711D2"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable))), ComConversionLoss()]
+    [ComImport(), Guid("09DDEC94-562D-4A4D-9318-8259676711D2"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComConversionLoss()]
     public interface _StdBEExecSql
     {
         [DispId(0x60030003)]
@@ -139,7 +139,7 @@ namespace StdBE800
     #endregion
 
     #region StdBEFuncionalidade Interface
-    [ComImport(), Guid("E1D43E32-396C-4E01-A8C0-22A82A4B41AC"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport(), Guid("E1D43E32-396C-4E01-A8C0-22A82A4B41AC"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StdBEFuncionalidade
     {
         [DispId(0x68030001)]
@@ -166,7 +166,7 @@ namespace StdBE800
     #endregion
 
     #region StdBEFuncionalidades Interface
-    [ComImport(), Guid("6E41F9A5-24CB-428E-A671-6BF5CED07E2D"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport(), Guid("6E41F9A5-24CB-428E-A671-6BF5CED07E2D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StdBEFuncionalidades
     {
         [DispId(0x60030003)]
@@ -188,7 +188,7 @@ namespace StdBE800
     #endregion
 
     #region StdBEInterpretador Interface
-    [ComImport(), Guid("F1A6FAA3-C339-4E1E-AF1E-636837B6ACBD"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)))]
+    [ComImport(), Guid("F1A6FAA3-C339-4E1E-AF1E-636837B6ACBD"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StdBEInterpretador
     {
         [DispId(0x60030005)]
@@ -243,7 +243,7 @@ namespace StdBE800
     #endregion
 
     #region StdBELista Interface
-    [ComImport(), Guid("25C9F45A-5F52-4EE3-AF9E-04687490B27D"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable))), ComConversionLoss(), DefaultMember("Valor")]
+    [ComImport(), Guid("25C9F45A-5F52-4EE3-AF9E-04687490B27D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComConversionLoss(), DefaultMember("Valor")]
     public interface _StdBELista
     {
         [DispId(0x68030002)]
@@ -312,7 +312,7 @@ namespace StdBE800
     #endregion
 
     #region StdBEListaLigada Interface
-    [ComImport(), Guid("149E6187-F01B-4EEB-B1C1-10508F188B3B"), TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable))), DefaultMember("Item")]
+    [ComImport(), Guid("149E6187-F01B-4EEB-B1C1-10508F188B3B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface _StdBEListaLigada
     {
         [DispId(0x68030004)]

@@ -3,7 +3,7 @@ namespace StdBE800
     using System;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("E398FD34-F6D6-4009-9BAE-6787D938C822")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E398FD34-F6D6-4009-9BAE-6787D938C822")]
     public interface _StdBEDefChaveEstrangeira
     {
         [DispId(0x68030004)]

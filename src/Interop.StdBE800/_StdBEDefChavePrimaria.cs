@@ -3,7 +3,7 @@ namespace StdBE800
     using System;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("20A99F9D-6258-49D7-9C39-8D0D817B0F62")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("20A99F9D-6258-49D7-9C39-8D0D817B0F62")]
     public interface _StdBEDefChavePrimaria
     {
         [DispId(0x68030002)]

@@ -3,7 +3,7 @@ namespace StdBE800
     using System;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("BD2D302B-2DD8-4E40-8016-46993DD9DD24"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("BD2D302B-2DD8-4E40-8016-46993DD9DD24"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StdBEDefCheckConstraint
     {
         [DispId(0x68030002)]

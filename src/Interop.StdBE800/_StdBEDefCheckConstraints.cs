@@ -4,10 +4,10 @@ namespace StdBE800
     using System.Collections;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("52A0F34C-A33A-443B-81BD-6C1D9325EBE5"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("52A0F34C-A33A-443B-81BD-6C1D9325EBE5"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StdBEDefCheckConstraints : IEnumerable
     {
-        [DispId(-4), TypeLibFunc(0x40)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0x60030001)]

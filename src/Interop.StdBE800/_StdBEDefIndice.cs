@@ -3,7 +3,7 @@ namespace StdBE800
     using System;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x10d0), ComImport, Guid("C072574C-917A-4A9D-A5CD-D6FDD71AD13F")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport, Guid("C072574C-917A-4A9D-A5CD-D6FDD71AD13F")]
     public interface _StdBEDefIndice
     {
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -4,10 +4,10 @@ namespace StdBE800
     using System.Collections;
     using System.Runtime.InteropServices;
 
-    [Guid("FCDA8A11-F770-492D-A873-B730D6E69B15"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("FCDA8A11-F770-492D-A873-B730D6E69B15"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _StdBEDefIndices : IEnumerable
     {
-        [DispId(-4), TypeLibFunc(0x40)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Struct)]

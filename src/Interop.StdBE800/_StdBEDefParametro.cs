@@ -3,7 +3,7 @@ namespace StdBE800
     using System;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x10d0), Guid("2D871036-7957-478F-AA2C-249C27B3754B"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("2D871036-7957-478F-AA2C-249C27B3754B"), ComImport]
     public interface _StdBEDefParametro
     {
         [DispId(0x68030005)]

@@ -4,10 +4,10 @@ namespace StdBE800
     using System.Collections;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short) 0x10d0), Guid("FB49B433-39B7-4F59-A673-75CEA455DF52"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("FB49B433-39B7-4F59-A673-75CEA455DF52"), ComImport]
     public interface _StdBEDefParametros : IEnumerable
     {
-        [TypeLibFunc(0x40), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
         [DispId(0x60030001)]

@@ -3,7 +3,7 @@ namespace StdBE800
     using System;
     using System.Runtime.InteropServices;
 
-    [Guid("9469634F-A318-457A-B3B4-A3EAB8913407"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("9469634F-A318-457A-B3B4-A3EAB8913407"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _StdBEDefStoredProcedure
     {
         [DispId(0x68030001)]

@@ -3,7 +3,7 @@ namespace StdBE800
     using System;
     using System.Runtime.InteropServices;
 
-    [Guid("E6E1E25F-C44D-476E-BEA6-56FF2908F964"), ComImport, TypeLibType((short) 0x10d0)]
+    [Guid("E6E1E25F-C44D-476E-BEA6-56FF2908F964"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StdBEDefUserDefinedFunction
     {
         [DispId(0x68030001)]

@@ -3,7 +3,7 @@ namespace StdBE800
     using System.Runtime.InteropServices;
 
     // The type library's IID of this interface was not among the sources: this GUID is a new one.
-    [ComImport, TypeLibType((short) 0x10d0), Guid("A6F11D76-0B8F-46B9-8BC3-91971C9BFD36")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("A6F11D76-0B8F-46B9-8BC3-91971C9BFD36")]
     public interface _StdBELoginDrarotro
     {
         [DispId(0x68030002)]

@@ -3,7 +3,7 @@ namespace StdBE800
     using System.Runtime.InteropServices;
 
     // The type library's IID of this interface was not among the sources: this GUID is a new one.
-    [ComImport, TypeLibType((short) 0x10d0), Guid("EB7C8806-5B54-4824-A087-D1E8750C2EC1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("EB7C8806-5B54-4824-A087-D1E8750C2EC1")]
     public interface _StdBEParamsMotorBS
     {
         [DispId(0x68030007)]

@@ -3,7 +3,7 @@ namespace StdBE800
     using System.Runtime.InteropServices;
 
     // The type library's IID of this interface was not among the sources: this GUID is a new one.
-    [ComImport, TypeLibType((short) 0x10d0), Guid("CD4646F5-B357-426B-B770-59F7EE1791C3")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("CD4646F5-B357-426B-B770-59F7EE1791C3")]
     public interface _StdBEParamsMotorDS
     {
         [DispId(0x68030004)]

@@ -3,7 +3,7 @@ namespace StdBE800
     using System.Runtime.InteropServices;
 
     // The type library's IID of this interface was not among the sources: this GUID is a new one.
-    [ComImport, TypeLibType((short) 0x10d0), Guid("24279F80-DFED-460E-B44F-4A85E21432AE")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("24279F80-DFED-460E-B44F-4A85E21432AE")]
     public interface _StdBEPrefSeccao
     {
         [DispId(0x68030005)]

@@ -3,7 +3,7 @@ namespace StdBE800
     using System.Runtime.InteropServices;
 
     // The type library's IID of this interface was not among the sources: this GUID is a new one.
-    [ComImport, TypeLibType((short) 0x10d0), Guid("79D5183E-03AF-4A59-8F91-A08E709F863D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("79D5183E-03AF-4A59-8F91-A08E709F863D")]
     public interface _StdBERegistoUtil
     {
         [DispId(0x68030002), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
