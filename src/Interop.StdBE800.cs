@@ -573,10 +573,8 @@ namespace StdBE800
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
             System.Guid g = new System.Guid(new byte[] { 33, 201, 133, 57, 9, 75, 128, 79, 128, 208, 88, 70, 56, 93, 27, 215 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -595,9 +593,7 @@ namespace StdBE800
 
                 __StdBEEventHandler_SinkHelper newSink = new
                  __StdBEEventHandler_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(newSink, out cookie);
-                newSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie);
                 newSink.m_EventoDelegate = handler;
                 m_aEventSinkHelpers.Add(newSink);
             }
@@ -712,10 +708,8 @@ namespace StdBE800
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
             System.Guid g = new System.Guid(new byte[] { 119, 34, 106, 107, 128, 93, 10, 77, 161, 11, 66, 60, 31, 14, 203, 175 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -734,9 +728,7 @@ namespace StdBE800
 
                 __StdBECampos_SinkHelper newSink = new
                  __StdBECampos_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(newSink, out cookie);
-                newSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie);
                 newSink.m_CampoAtribuidoDelegate = handler;
                 m_aEventSinkHelpers.Add(newSink);
             }
@@ -793,9 +785,7 @@ namespace StdBE800
 
                 __StdBECampos_SinkHelper newSink = new
                  __StdBECampos_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(newSink, out cookie);
-                newSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie);
                 newSink.m_AntesCampoAtribuidoDelegate = handler;
                 m_aEventSinkHelpers.Add(newSink);
             }
@@ -903,10 +893,8 @@ namespace StdBE800
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
             System.Guid g = new System.Guid(new byte[] { 174, 239, 20, 175, 248, 78, 227, 78, 168, 64, 125, 128, 170, 151, 53, 218 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -925,9 +913,7 @@ namespace StdBE800
 
                 __StdBEInterpretador_SinkHelper newSink = new
                  __StdBEInterpretador_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(newSink, out cookie);
-                newSink.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie);
                 newSink.m_GetValueDelegate = handler;
                 m_aEventSinkHelpers.Add(newSink);
             }
